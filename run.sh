@@ -24,7 +24,7 @@ install_mono32() {
 	sed "s|\$mono_libdir|$mono32/usr/lib|g" "$mono32/etc/mono/config" > "$mono32/config"
 }
 
-[ -x "$mono32/usr/bin/mono-sgen" ] && [ -d /usr/lib/mono/4.5 ] || install_mono32
+[ -x "$mono32/usr/bin/mono-sgen" ] && [ -d /usr/lib/mono/4.5/Facades ] || install_mono32
 run32() { "$mono32/usr/bin/mono-sgen" --config "$mono32/config" "$@"; }
 
 case "${1:-}" in
