@@ -11,36 +11,36 @@ internal static class Program
 		}
 
 		std.tw list;
-		Module1.bra(&list, null);
+		Module1.ConstructList(&list, null);
 		std.tu* head = *(std.tu**)&list;
 		for (uint i = 0; i < count; i++)
 		{
-			std.tu* node = Module1.bzr(null, 1u);
-			std.tu* last = *Module1.bvn(head);
-			*Module1.bqw(node) = head;
-			*Module1.bvn(node) = last;
-			*Module1.bqw(last) = node;
-			*Module1.bvn(head) = node;
-			++*Module1.bqx(&list);
+			std.tu* node = Module1.Allocate((std.tx*)&list, 1u);
+			std.tu* last = *Module1.PrevLink(head);
+			*Module1.NextLink(node) = head;
+			*Module1.PrevLink(node) = last;
+			*Module1.NextLink(last) = node;
+			*Module1.PrevLink(head) = node;
+			++*Module1.Size(&list);
 		}
 
 		std.wi it;
-		Module1.bvk(&it, *Module1.bqw(head), null);
+		Module1.ConstructIterator(&it, *Module1.NextLink(head), null);
 		for (uint position = 0; *(std.tu**)&it != head; position++)
 		{
 			std.tu* node = *(std.tu**)&it;
-			Console.WriteLine($"node {position}: element at offset {(nint)Module1.bqv(node) - (nint)node}");
-			Module1.bvk(&it, *Module1.bqw(node), null);
+			Console.WriteLine($"node {position}: element at offset {(nint)Module1.Element(node) - (nint)node}");
+			Module1.ConstructIterator(&it, *Module1.NextLink(node), null);
 		}
-		Console.WriteLine($"count {*Module1.bqx(&list)}");
+		Console.WriteLine($"count {*Module1.Size(&list)}");
 
-		for (std.tu* node = *Module1.bqw(head); node != head;)
+		for (std.tu* node = *Module1.NextLink(head); node != head;)
 		{
-			std.tu* next = *Module1.bqw(node);
-			Module1.bvo(null, node);
+			std.tu* next = *Module1.NextLink(node);
+			Module1.FreeNode(null, node);
 			node = next;
 		}
-		Module1.bqz(&list, head);
+		Module1.FreeNodeStorage(&list, head);
 		return 0;
 	}
 }
