@@ -10,13 +10,13 @@ internal static class Program
 			return 2;
 		}
 
-		std.tw list;
+		std.atproject_list list;
 		Module1.ConstructList(&list, null);
-		std.tu* head = *(std.tu**)&list;
+		std.atproject_node* head = *(std.atproject_node**)&list;
 		for (uint i = 0; i < count; i++)
 		{
-			std.tu* node = Module1.Allocate((std.tx*)&list, 1u);
-			std.tu* last = *Module1.PrevLink(head);
+			std.atproject_node* node = Module1.Allocate((std.atproject_list_allocator*)&list, 1u);
+			std.atproject_node* last = *Module1.PrevLink(head);
 			*Module1.NextLink(node) = head;
 			*Module1.PrevLink(node) = last;
 			*Module1.NextLink(last) = node;
@@ -24,19 +24,19 @@ internal static class Program
 			++*Module1.Size(&list);
 		}
 
-		std.wi it;
+		std.atproject_iterator it;
 		Module1.ConstructIterator(&it, *Module1.NextLink(head), null);
-		for (uint position = 0; *(std.tu**)&it != head; position++)
+		for (uint position = 0; *(std.atproject_node**)&it != head; position++)
 		{
-			std.tu* node = *(std.tu**)&it;
+			std.atproject_node* node = *(std.atproject_node**)&it;
 			Console.WriteLine($"node {position}: element at offset {(nint)Module1.Element(node) - (nint)node}");
 			Module1.ConstructIterator(&it, *Module1.NextLink(node), null);
 		}
 		Console.WriteLine($"count {*Module1.Size(&list)}");
 
-		for (std.tu* node = *Module1.NextLink(head); node != head;)
+		for (std.atproject_node* node = *Module1.NextLink(head); node != head;)
 		{
-			std.tu* next = *Module1.NextLink(node);
+			std.atproject_node* next = *Module1.NextLink(node);
 			Module1.FreeNode(null, node);
 			node = next;
 		}

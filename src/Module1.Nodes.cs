@@ -21,123 +21,123 @@ internal partial class Module1
 	/// <summary>
 	/// Buys one node and writes its links; a zero link makes the node point at itself, as a head.
 	/// </summary>
-	internal static unsafe std.tu* BuyNode(std.tw* self, uint _Next, uint _Prev)
+	internal static unsafe std.atproject_node* BuyNode(std.atproject_list* self, uint _Next, uint _Prev)
 	{
-		std.tu* _Pnode = Allocate((std.tx*)self, 1u);
-		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.tu*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.tu*)_Prev;
+		std.atproject_node* _Pnode = Allocate((std.atproject_list_allocator*)self, 1u);
+		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.atproject_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.atproject_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.tz* BuyNode(std.ub* self, uint _Next, uint _Prev)
+	internal static unsafe std.attool_node* BuyNode(std.attool_list* self, uint _Next, uint _Prev)
 	{
-		std.tz* _Pnode = Allocate((std.uc*)self, 1u);
-		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.tz*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.tz*)_Prev;
+		std.attool_node* _Pnode = Allocate((std.attool_list_allocator*)self, 1u);
+		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.attool_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.attool_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.ue* BuyNode(std.ug* self, uint _Next, uint _Prev)
+	internal static unsafe std.atmemory_node* BuyNode(std.atmemory_list* self, uint _Next, uint _Prev)
 	{
-		std.ue* _Pnode = Allocate((std.uh*)self, 1u);
-		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.ue*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.ue*)_Prev;
+		std.atmemory_node* _Pnode = Allocate((std.atmemory_list_allocator*)self, 1u);
+		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.atmemory_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.atmemory_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.uj* BuyNode(std.ul* self, uint _Next, uint _Prev)
+	internal static unsafe std.atinterface_node* BuyNode(std.atinterface_list* self, uint _Next, uint _Prev)
 	{
-		std.uj* _Pnode = Allocate((std.um*)self, 1u);
-		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.uj*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.uj*)_Prev;
+		std.atinterface_node* _Pnode = Allocate((std.atinterface_list_allocator*)self, 1u);
+		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.atinterface_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.atinterface_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.uo* BuyNode(std.uq* self, uint _Next, uint _Prev)
+	internal static unsafe std.atvariant_node* BuyNode(std.atvariant_list* self, uint _Next, uint _Prev)
 	{
-		std.uo* _Pnode = Allocate((std.ur*)self, 1u);
-		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.uo*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.uo*)_Prev;
+		std.atvariant_node* _Pnode = Allocate((std.atvariant_list_allocator*)self, 1u);
+		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.atvariant_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.atvariant_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.ut* BuyNode(std.uv* self, uint _Next, uint _Prev)
+	internal static unsafe std.atatdf_node* BuyNode(std.atatdf_list* self, uint _Next, uint _Prev)
 	{
-		std.ut* _Pnode = Allocate((std.uw*)self, 1u);
-		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.ut*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.ut*)_Prev;
+		std.atatdf_node* _Pnode = Allocate((std.atatdf_list_allocator*)self, 1u);
+		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.atatdf_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.atatdf_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.uy* BuyNode(std.vb* self, uint _Next, uint _Prev)
+	internal static unsafe std.atComponentAttribute_node* BuyNode(std.atComponentAttribute_list* self, uint _Next, uint _Prev)
 	{
-		std.uy* _Pnode = Allocate((std.va*)self, 1u);
-		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.uy*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.uy*)_Prev;
+		std.atComponentAttribute_node* _Pnode = Allocate((std.atComponentAttribute_list_allocator*)self, 1u);
+		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.atComponentAttribute_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.atComponentAttribute_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.vd* BuyNode(std.vg* self, uint _Next, uint _Prev)
+	internal static unsafe std.attemplate_node* BuyNode(std.attemplate_list* self, uint _Next, uint _Prev)
 	{
-		std.vd* _Pnode = Allocate((std.vf*)self, 1u);
-		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.vd*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.vd*)_Prev;
+		std.attemplate_node* _Pnode = Allocate((std.attemplate_list_allocator*)self, 1u);
+		*NextLink(_Pnode) = _Next == 0u ? _Pnode : (std.attemplate_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.attemplate_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.sk* BuyNode(std.sm* self, uint _Next, uint _Prev)
+	internal static unsafe std.Book_node* BuyNode(std.Book_list* self, uint _Next, uint _Prev)
 	{
-		std.sk* _Pnode = Allocate((std.sn*)self, 1u);
-		*(std.sk**)_Pnode = _Next == 0u ? _Pnode : (std.sk*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.sk*)_Prev;
+		std.Book_node* _Pnode = Allocate((std.Book_list_allocator*)self, 1u);
+		*(std.Book_node**)_Pnode = _Next == 0u ? _Pnode : (std.Book_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.Book_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.sp* BuyNode(std.sr* self, uint _Next, uint _Prev)
+	internal static unsafe std.memory_node* BuyNode(std.memory_list* self, uint _Next, uint _Prev)
 	{
-		std.sp* _Pnode = Allocate((std.ss*)self, 1u);
-		*(std.sp**)_Pnode = _Next == 0u ? _Pnode : (std.sp*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.sp*)_Prev;
+		std.memory_node* _Pnode = Allocate((std.memory_list_allocator*)self, 1u);
+		*(std.memory_node**)_Pnode = _Next == 0u ? _Pnode : (std.memory_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.memory_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.su* BuyNode(std.sw* self, uint _Next, uint _Prev)
+	internal static unsafe std.debug_node* BuyNode(std.debug_list* self, uint _Next, uint _Prev)
 	{
-		std.su* _Pnode = Allocate((std.sx*)self, 1u);
-		*(std.su**)_Pnode = _Next == 0u ? _Pnode : (std.su*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.su*)_Prev;
+		std.debug_node* _Pnode = Allocate((std.debug_list_allocator*)self, 1u);
+		*(std.debug_node**)_Pnode = _Next == 0u ? _Pnode : (std.debug_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.debug_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.sz* BuyNode(std.tb* self, uint _Next, uint _Prev)
+	internal static unsafe std.compile_node* BuyNode(std.compile_list* self, uint _Next, uint _Prev)
 	{
-		std.sz* _Pnode = Allocate((std.tc*)self, 1u);
-		*(std.sz**)_Pnode = _Next == 0u ? _Pnode : (std.sz*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.sz*)_Prev;
+		std.compile_node* _Pnode = Allocate((std.compile_list_allocator*)self, 1u);
+		*(std.compile_node**)_Pnode = _Next == 0u ? _Pnode : (std.compile_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.compile_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.te* BuyNode(std.tg* self, uint _Next, uint _Prev)
+	internal static unsafe std.Processor_node* BuyNode(std.Processor_list* self, uint _Next, uint _Prev)
 	{
-		std.te* _Pnode = Allocate((std.th*)self, 1u);
-		*(std.te**)_Pnode = _Next == 0u ? _Pnode : (std.te*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.te*)_Prev;
+		std.Processor_node* _Pnode = Allocate((std.Processor_list_allocator*)self, 1u);
+		*(std.Processor_node**)_Pnode = _Next == 0u ? _Pnode : (std.Processor_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.Processor_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.tj* BuyNode(std.tl* self, uint _Next, uint _Prev)
+	internal static unsafe std.atproperty_node* BuyNode(std.atproperty_list* self, uint _Next, uint _Prev)
 	{
-		std.tj* _Pnode = Allocate((std.tn*)self, 1u);
-		*(std.tj**)_Pnode = _Next == 0u ? _Pnode : (std.tj*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.tj*)_Prev;
+		std.atproperty_node* _Pnode = Allocate((std.atproperty_list_allocator*)self, 1u);
+		*(std.atproperty_node**)_Pnode = _Next == 0u ? _Pnode : (std.atproperty_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.atproperty_node*)_Prev;
 		return _Pnode;
 	}
 
-	internal static unsafe std.tp* BuyNode(std.tr* self, uint _Next, uint _Prev)
+	internal static unsafe std.atprerequisite_node* BuyNode(std.atprerequisite_list* self, uint _Next, uint _Prev)
 	{
-		std.tp* _Pnode = Allocate((std.ts*)self, 1u);
-		*(std.tp**)_Pnode = _Next == 0u ? _Pnode : (std.tp*)_Next;
-		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.tp*)_Prev;
+		std.atprerequisite_node* _Pnode = Allocate((std.atprerequisite_list_allocator*)self, 1u);
+		*(std.atprerequisite_node**)_Pnode = _Next == 0u ? _Pnode : (std.atprerequisite_node*)_Next;
+		*PrevLink(_Pnode) = _Prev == 0u ? _Pnode : (std.atprerequisite_node*)_Prev;
 		return _Pnode;
 	}
 

@@ -7,7 +7,7 @@ internal partial class Module1
 	/// The element therefore gets the node size less 8: a 64-byte project node leaves 56 bytes.
 	/// Every element accessor in this file relies on that fixed offset.
 	/// </summary>
-	internal static unsafe atproject* Element(std.tu* _Pnode)
+	internal static unsafe atproject* Element(std.atproject_node* _Pnode)
 	{
 		return (atproject*)((nint)_Pnode + 8);
 	}
@@ -16,21 +16,21 @@ internal partial class Module1
 	/// The link at offset 0 is reached by casting the node itself, with no offset added;
 	/// PrevLink reads the link at offset 4 and Element the element at 8, all from the same base.
 	/// </summary>
-	internal static unsafe std.tu** NextLink(std.tu* _Pnode)
+	internal static unsafe std.atproject_node** NextLink(std.atproject_node* _Pnode)
 	{
-		return (std.tu**)_Pnode;
+		return (std.atproject_node**)_Pnode;
 	}
 
 	/// <summary>
 	/// The element count sits at offset 4 of the list object, right after the head node pointer at
 	/// offset 0 that ConstructList writes.
 	/// </summary>
-	internal static unsafe uint* Size(std.tw* self)
+	internal static unsafe uint* Size(std.atproject_list* self)
 	{
 		return (uint*)((long)self + 4L);
 	}
 
-	internal static unsafe void bqy(std.tw* self, std.tw* _Right)
+	internal static unsafe void bqy(std.atproject_list* self, std.atproject_list* _Right)
 	{
 	}
 
@@ -39,7 +39,7 @@ internal partial class Module1
 	/// for a node whose element was never constructed or has already been destroyed; FreeNode is the
 	/// path that also destroys the element.
 	/// </summary>
-	internal static unsafe void FreeNodeStorage(std.tw* self, std.tu* _Pnode)
+	internal static unsafe void FreeNodeStorage(std.atproject_list* self, std.atproject_node* _Pnode)
 	{
 		DeallocateBlock(_Pnode, 1u, 64u);
 	}
@@ -49,11 +49,11 @@ internal partial class Module1
 	/// defined values while BuyNode runs. The head field is then overwritten with BuyNode's result.
 	/// _Al is never read.
 	/// </summary>
-	internal static unsafe std.tw* ConstructList(std.tw* self, std.ty* _Al)
+	internal static unsafe std.atproject_list* ConstructList(std.atproject_list* self, std.atproject_allocator* _Al)
 	{
 		*(int*)self = 0;
 		((uint*)self)[1] = 0u;
-		*(std.tu**)self = BuyNode(self, 0u, 0u);
+		*(std.atproject_node**)self = BuyNode(self, 0u, 0u);
 		return self;
 	}
 
@@ -61,374 +61,374 @@ internal partial class Module1
 	/// Returns the same address under another type with no offset added. This holds only while both
 	/// types begin at the list's first field.
 	/// </summary>
-	internal static unsafe std.ua* ListVal(std.vq* self)
+	internal static unsafe std.attool_list_val* ListVal(std.attool_list_pair* self)
 	{
-		return (std.ua*)self;
+		return (std.attool_list_val*)self;
 	}
 
-	internal static unsafe std.uc* ListAllocator(std.vq* self)
+	internal static unsafe std.attool_list_allocator* ListAllocator(std.attool_list_pair* self)
 	{
-		return (std.uc*)self;
+		return (std.attool_list_allocator*)self;
 	}
 
 	/// <summary>
 	/// Keeps only the node pointer. _Plist is not stored, so nothing ties the iterator to a list or
 	/// checks that the node belongs to it.
 	/// </summary>
-	internal static unsafe std.rc* ConstructIterator(std.rc* self, std.tz* _Pnode, std.ua* _Plist)
+	internal static unsafe std.attool_const_iterator* ConstructIterator(std.attool_const_iterator* self, std.attool_node* _Pnode, std.attool_list_val* _Plist)
 	{
-		*(std.tz**)self = _Pnode;
+		*(std.attool_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe attool* Element(std.tz* _Pnode)
+	internal static unsafe attool* Element(std.attool_node* _Pnode)
 	{
 		return (attool*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.tz** NextLink(std.tz* _Pnode)
+	internal static unsafe std.attool_node** NextLink(std.attool_node* _Pnode)
 	{
-		return (std.tz**)_Pnode;
+		return (std.attool_node**)_Pnode;
 	}
 
-	internal static unsafe uint* Size(std.ub* self)
+	internal static unsafe uint* Size(std.attool_list* self)
 	{
 		return (uint*)((long)self + 4L);
 	}
 
-	internal static unsafe void brj(std.ub* self, std.ub* _Right)
+	internal static unsafe void brj(std.attool_list* self, std.attool_list* _Right)
 	{
 	}
 
-	internal static unsafe void FreeNodeStorage(std.ub* self, std.tz* _Pnode)
+	internal static unsafe void FreeNodeStorage(std.attool_list* self, std.attool_node* _Pnode)
 	{
 		DeallocateBlock(_Pnode, 1u, 56u);
 	}
 
-	internal static unsafe std.ub* ConstructList(std.ub* self, std.ud* _Al)
+	internal static unsafe std.attool_list* ConstructList(std.attool_list* self, std.attool_allocator* _Al)
 	{
 		*(int*)self = 0;
 		((uint*)self)[1] = 0u;
-		*(std.tz**)self = BuyNode(self, 0u, 0u);
+		*(std.attool_node**)self = BuyNode(self, 0u, 0u);
 		return self;
 	}
 
-	internal static unsafe std.uf* ListVal(std.vr* self)
+	internal static unsafe std.atmemory_list_val* ListVal(std.atmemory_list_pair* self)
 	{
-		return (std.uf*)self;
+		return (std.atmemory_list_val*)self;
 	}
 
-	internal static unsafe std.uh* ListAllocator(std.vr* self)
+	internal static unsafe std.atmemory_list_allocator* ListAllocator(std.atmemory_list_pair* self)
 	{
-		return (std.uh*)self;
+		return (std.atmemory_list_allocator*)self;
 	}
 
-	internal static unsafe std.rf* ConstructIterator(std.rf* self, std.ue* _Pnode, std.uf* _Plist)
+	internal static unsafe std.atmemory_const_iterator* ConstructIterator(std.atmemory_const_iterator* self, std.atmemory_node* _Pnode, std.atmemory_list_val* _Plist)
 	{
-		*(std.ue**)self = _Pnode;
+		*(std.atmemory_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe atmemory* Element(std.ue* _Pnode)
+	internal static unsafe atmemory* Element(std.atmemory_node* _Pnode)
 	{
 		return (atmemory*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.ue** NextLink(std.ue* _Pnode)
+	internal static unsafe std.atmemory_node** NextLink(std.atmemory_node* _Pnode)
 	{
-		return (std.ue**)_Pnode;
+		return (std.atmemory_node**)_Pnode;
 	}
 
-	internal static unsafe uint* Size(std.ug* self)
+	internal static unsafe uint* Size(std.atmemory_list* self)
 	{
 		return (uint*)((long)self + 4L);
 	}
 
-	internal static unsafe void bru(std.ug* self, std.ug* _Right)
+	internal static unsafe void bru(std.atmemory_list* self, std.atmemory_list* _Right)
 	{
 	}
 
-	internal static unsafe void FreeNodeStorage(std.ug* self, std.ue* _Pnode)
+	internal static unsafe void FreeNodeStorage(std.atmemory_list* self, std.atmemory_node* _Pnode)
 	{
 		DeallocateBlock(_Pnode, 1u, 344u);
 	}
 
-	internal static unsafe std.ug* ConstructList(std.ug* self, std.ui* _Al)
+	internal static unsafe std.atmemory_list* ConstructList(std.atmemory_list* self, std.atmemory_allocator* _Al)
 	{
 		*(int*)self = 0;
 		((uint*)self)[1] = 0u;
-		*(std.ue**)self = BuyNode(self, 0u, 0u);
+		*(std.atmemory_node**)self = BuyNode(self, 0u, 0u);
 		return self;
 	}
 
-	internal static unsafe std.uk* ListVal(std.vs* self)
+	internal static unsafe std.atinterface_list_val* ListVal(std.atinterface_list_pair* self)
 	{
-		return (std.uk*)self;
+		return (std.atinterface_list_val*)self;
 	}
 
-	internal static unsafe std.um* ListAllocator(std.vs* self)
+	internal static unsafe std.atinterface_list_allocator* ListAllocator(std.atinterface_list_pair* self)
 	{
-		return (std.um*)self;
+		return (std.atinterface_list_allocator*)self;
 	}
 
-	internal static unsafe std.ri* ConstructIterator(std.ri* self, std.uj* _Pnode, std.uk* _Plist)
+	internal static unsafe std.atinterface_const_iterator* ConstructIterator(std.atinterface_const_iterator* self, std.atinterface_node* _Pnode, std.atinterface_list_val* _Plist)
 	{
-		*(std.uj**)self = _Pnode;
+		*(std.atinterface_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe atinterface* Element(std.uj* _Pnode)
+	internal static unsafe atinterface* Element(std.atinterface_node* _Pnode)
 	{
 		return (atinterface*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.uj** NextLink(std.uj* _Pnode)
+	internal static unsafe std.atinterface_node** NextLink(std.atinterface_node* _Pnode)
 	{
-		return (std.uj**)_Pnode;
+		return (std.atinterface_node**)_Pnode;
 	}
 
-	internal static unsafe uint* Size(std.ul* self)
+	internal static unsafe uint* Size(std.atinterface_list* self)
 	{
 		return (uint*)((long)self + 4L);
 	}
 
-	internal static unsafe void bsf(std.ul* self, std.ul* _Right)
+	internal static unsafe void bsf(std.atinterface_list* self, std.atinterface_list* _Right)
 	{
 	}
 
-	internal static unsafe void FreeNodeStorage(std.ul* self, std.uj* _Pnode)
+	internal static unsafe void FreeNodeStorage(std.atinterface_list* self, std.atinterface_node* _Pnode)
 	{
 		DeallocateBlock(_Pnode, 1u, 80u);
 	}
 
-	internal static unsafe std.ul* ConstructList(std.ul* self, std.un* _Al)
+	internal static unsafe std.atinterface_list* ConstructList(std.atinterface_list* self, std.atinterface_allocator* _Al)
 	{
 		*(int*)self = 0;
 		((uint*)self)[1] = 0u;
-		*(std.uj**)self = BuyNode(self, 0u, 0u);
+		*(std.atinterface_node**)self = BuyNode(self, 0u, 0u);
 		return self;
 	}
 
-	internal static unsafe std.up* ListVal(std.vt* self)
+	internal static unsafe std.atvariant_list_val* ListVal(std.atvariant_list_pair* self)
 	{
-		return (std.up*)self;
+		return (std.atvariant_list_val*)self;
 	}
 
-	internal static unsafe std.ur* ListAllocator(std.vt* self)
+	internal static unsafe std.atvariant_list_allocator* ListAllocator(std.atvariant_list_pair* self)
 	{
-		return (std.ur*)self;
+		return (std.atvariant_list_allocator*)self;
 	}
 
-	internal static unsafe std.rl* ConstructIterator(std.rl* self, std.uo* _Pnode, std.up* _Plist)
+	internal static unsafe std.atvariant_const_iterator* ConstructIterator(std.atvariant_const_iterator* self, std.atvariant_node* _Pnode, std.atvariant_list_val* _Plist)
 	{
-		*(std.uo**)self = _Pnode;
+		*(std.atvariant_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe atvariant* Element(std.uo* _Pnode)
+	internal static unsafe atvariant* Element(std.atvariant_node* _Pnode)
 	{
 		return (atvariant*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.uo** NextLink(std.uo* _Pnode)
+	internal static unsafe std.atvariant_node** NextLink(std.atvariant_node* _Pnode)
 	{
-		return (std.uo**)_Pnode;
+		return (std.atvariant_node**)_Pnode;
 	}
 
-	internal static unsafe uint* Size(std.uq* self)
+	internal static unsafe uint* Size(std.atvariant_list* self)
 	{
 		return (uint*)((long)self + 4L);
 	}
 
-	internal static unsafe void bsq(std.uq* self, std.uq* _Right)
+	internal static unsafe void bsq(std.atvariant_list* self, std.atvariant_list* _Right)
 	{
 	}
 
-	internal static unsafe void FreeNodeStorage(std.uq* self, std.uo* _Pnode)
+	internal static unsafe void FreeNodeStorage(std.atvariant_list* self, std.atvariant_node* _Pnode)
 	{
 		DeallocateBlock(_Pnode, 1u, 176u);
 	}
 
-	internal static unsafe std.uq* ConstructList(std.uq* self, std.us* _Al)
+	internal static unsafe std.atvariant_list* ConstructList(std.atvariant_list* self, std.atvariant_allocator* _Al)
 	{
 		*(int*)self = 0;
 		((uint*)self)[1] = 0u;
-		*(std.uo**)self = BuyNode(self, 0u, 0u);
+		*(std.atvariant_node**)self = BuyNode(self, 0u, 0u);
 		return self;
 	}
 
-	internal static unsafe std.uu* ListVal(std.vu* self)
+	internal static unsafe std.atatdf_list_val* ListVal(std.atatdf_list_pair* self)
 	{
-		return (std.uu*)self;
+		return (std.atatdf_list_val*)self;
 	}
 
-	internal static unsafe std.uw* ListAllocator(std.vu* self)
+	internal static unsafe std.atatdf_list_allocator* ListAllocator(std.atatdf_list_pair* self)
 	{
-		return (std.uw*)self;
+		return (std.atatdf_list_allocator*)self;
 	}
 
-	internal static unsafe std.ro* ConstructIterator(std.ro* self, std.ut* _Pnode, std.uu* _Plist)
+	internal static unsafe std.atatdf_const_iterator* ConstructIterator(std.atatdf_const_iterator* self, std.atatdf_node* _Pnode, std.atatdf_list_val* _Plist)
 	{
-		*(std.ut**)self = _Pnode;
+		*(std.atatdf_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe atatdf* Element(std.ut* _Pnode)
+	internal static unsafe atatdf* Element(std.atatdf_node* _Pnode)
 	{
 		return (atatdf*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.ut** NextLink(std.ut* _Pnode)
+	internal static unsafe std.atatdf_node** NextLink(std.atatdf_node* _Pnode)
 	{
-		return (std.ut**)_Pnode;
+		return (std.atatdf_node**)_Pnode;
 	}
 
-	internal static unsafe uint* Size(std.uv* self)
+	internal static unsafe uint* Size(std.atatdf_list* self)
 	{
 		return (uint*)((long)self + 4L);
 	}
 
-	internal static unsafe void btb(std.uv* self, std.uv* _Right)
+	internal static unsafe void btb(std.atatdf_list* self, std.atatdf_list* _Right)
 	{
 	}
 
-	internal static unsafe void FreeNodeStorage(std.uv* self, std.ut* _Pnode)
+	internal static unsafe void FreeNodeStorage(std.atatdf_list* self, std.atatdf_node* _Pnode)
 	{
 		DeallocateBlock(_Pnode, 1u, 56u);
 	}
 
-	internal static unsafe std.uv* ConstructList(std.uv* self, std.ux* _Al)
+	internal static unsafe std.atatdf_list* ConstructList(std.atatdf_list* self, std.atatdf_allocator* _Al)
 	{
 		*(int*)self = 0;
 		((uint*)self)[1] = 0u;
-		*(std.ut**)self = BuyNode(self, 0u, 0u);
+		*(std.atatdf_node**)self = BuyNode(self, 0u, 0u);
 		return self;
 	}
 
-	internal static unsafe std.uz* ListVal(std.vv* self)
+	internal static unsafe std.atComponentAttribute_list_val* ListVal(std.atComponentAttribute_list_pair* self)
 	{
-		return (std.uz*)self;
+		return (std.atComponentAttribute_list_val*)self;
 	}
 
-	internal static unsafe std.va* ListAllocator(std.vv* self)
+	internal static unsafe std.atComponentAttribute_list_allocator* ListAllocator(std.atComponentAttribute_list_pair* self)
 	{
-		return (std.va*)self;
+		return (std.atComponentAttribute_list_allocator*)self;
 	}
 
-	internal static unsafe std.pw* ConstructIterator(std.pw* self, std.uy* _Pnode, std.uz* _Plist)
+	internal static unsafe std.atComponentAttribute_const_iterator* ConstructIterator(std.atComponentAttribute_const_iterator* self, std.atComponentAttribute_node* _Pnode, std.atComponentAttribute_list_val* _Plist)
 	{
-		*(std.uy**)self = _Pnode;
+		*(std.atComponentAttribute_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe atComponentAttribute* Element(std.uy* _Pnode)
+	internal static unsafe atComponentAttribute* Element(std.atComponentAttribute_node* _Pnode)
 	{
 		return (atComponentAttribute*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.uy** NextLink(std.uy* _Pnode)
+	internal static unsafe std.atComponentAttribute_node** NextLink(std.atComponentAttribute_node* _Pnode)
 	{
-		return (std.uy**)_Pnode;
+		return (std.atComponentAttribute_node**)_Pnode;
 	}
 
 	/// <summary>
 	/// Returns self without reading _Al, so nothing is copied from the source object.
 	/// </summary>
-	internal static unsafe std.vx* ConstructAllocator(std.vx* self, std.vx* _Al)
+	internal static unsafe std.atComponentAttribute_node_allocator* ConstructAllocator(std.atComponentAttribute_node_allocator* self, std.atComponentAttribute_node_allocator* _Al)
 	{
 		return self;
 	}
 
-	internal static unsafe std.va* ConstructAllocator(std.va* self, std.vx* _Right)
+	internal static unsafe std.atComponentAttribute_list_allocator* ConstructAllocator(std.atComponentAttribute_list_allocator* self, std.atComponentAttribute_node_allocator* _Right)
 	{
 		return self;
 	}
 
-	internal static unsafe std.uy** HeadLink(std.vb* self)
+	internal static unsafe std.atComponentAttribute_node** HeadLink(std.atComponentAttribute_list* self)
 	{
-		return (std.uy**)self;
+		return (std.atComponentAttribute_node**)self;
 	}
 
-	internal static unsafe std.uz* ListVal(std.vb* self)
+	internal static unsafe std.atComponentAttribute_list_val* ListVal(std.atComponentAttribute_list* self)
 	{
-		return (std.uz*)self;
+		return (std.atComponentAttribute_list_val*)self;
 	}
 
-	internal static unsafe void FreeNodeStorage(std.vb* self, std.uy* _Pnode)
+	internal static unsafe void FreeNodeStorage(std.atComponentAttribute_list* self, std.atComponentAttribute_node* _Pnode)
 	{
 		DeallocateBlock(_Pnode, 1u, 208u);
 	}
 
-	internal static unsafe std.vb* ConstructList(std.vb* self, std.vc* _Al)
+	internal static unsafe std.atComponentAttribute_list* ConstructList(std.atComponentAttribute_list* self, std.atComponentAttribute_allocator* _Al)
 	{
 		*(int*)self = 0;
 		((uint*)self)[1] = 0u;
-		*(std.uy**)self = BuyNode(self, 0u, 0u);
+		*(std.atComponentAttribute_node**)self = BuyNode(self, 0u, 0u);
 		return self;
 	}
 
-	internal static unsafe std.ve* ListVal(std.vy* self)
+	internal static unsafe std.attemplate_list_val* ListVal(std.attemplate_list_pair* self)
 	{
-		return (std.ve*)self;
+		return (std.attemplate_list_val*)self;
 	}
 
-	internal static unsafe std.vf* ListAllocator(std.vy* self)
+	internal static unsafe std.attemplate_list_allocator* ListAllocator(std.attemplate_list_pair* self)
 	{
-		return (std.vf*)self;
+		return (std.attemplate_list_allocator*)self;
 	}
 
-	internal static unsafe std.py* ConstructIterator(std.py* self, std.vd* _Pnode, std.ve* _Plist)
+	internal static unsafe std.attemplate_const_iterator* ConstructIterator(std.attemplate_const_iterator* self, std.attemplate_node* _Pnode, std.attemplate_list_val* _Plist)
 	{
-		*(std.vd**)self = _Pnode;
+		*(std.attemplate_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe attemplate* Element(std.vd* _Pnode)
+	internal static unsafe attemplate* Element(std.attemplate_node* _Pnode)
 	{
 		return (attemplate*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.vd** NextLink(std.vd* _Pnode)
+	internal static unsafe std.attemplate_node** NextLink(std.attemplate_node* _Pnode)
 	{
-		return (std.vd**)_Pnode;
+		return (std.attemplate_node**)_Pnode;
 	}
 
-	internal static unsafe std.wa* ConstructAllocator(std.wa* self, std.wa* _Al)
-	{
-		return self;
-	}
-
-	internal static unsafe std.vf* ConstructAllocator(std.vf* self, std.wa* _Right)
+	internal static unsafe std.attemplate_node_allocator* ConstructAllocator(std.attemplate_node_allocator* self, std.attemplate_node_allocator* _Al)
 	{
 		return self;
 	}
 
-	internal static unsafe std.vd** HeadLink(std.vg* self)
+	internal static unsafe std.attemplate_list_allocator* ConstructAllocator(std.attemplate_list_allocator* self, std.attemplate_node_allocator* _Right)
 	{
-		return (std.vd**)self;
+		return self;
 	}
 
-	internal static unsafe std.ve* ListVal(std.vg* self)
+	internal static unsafe std.attemplate_node** HeadLink(std.attemplate_list* self)
 	{
-		return (std.ve*)self;
+		return (std.attemplate_node**)self;
 	}
 
-	internal static unsafe void FreeNodeStorage(std.vg* self, std.vd* _Pnode)
+	internal static unsafe std.attemplate_list_val* ListVal(std.attemplate_list* self)
+	{
+		return (std.attemplate_list_val*)self;
+	}
+
+	internal static unsafe void FreeNodeStorage(std.attemplate_list* self, std.attemplate_node* _Pnode)
 	{
 		DeallocateBlock(_Pnode, 1u, 32u);
 	}
 
-	internal static unsafe std.vg* ConstructList(std.vg* self, std.vh* _Al)
+	internal static unsafe std.attemplate_list* ConstructList(std.attemplate_list* self, std.attemplate_allocator* _Al)
 	{
 		*(int*)self = 0;
 		((uint*)self)[1] = 0u;
-		*(std.vd**)self = BuyNode(self, 0u, 0u);
+		*(std.attemplate_node**)self = BuyNode(self, 0u, 0u);
 		return self;
 	}
 
-	internal static unsafe std.wb* ConstructIterator(std.wb* self, std.sk* _Pnode, std.sl* _Plist)
+	internal static unsafe std.Book_iterator* ConstructIterator(std.Book_iterator* self, std.Book_node* _Pnode, std.Book_list_val* _Plist)
 	{
-		*(std.sk**)self = _Pnode;
+		*(std.Book_node**)self = _Pnode;
 		return self;
 	}
 
@@ -436,7 +436,7 @@ internal partial class Module1
 	/// Frees _Count consecutive 56-byte nodes; _Count must be the number used when the block was
 	/// allocated.
 	/// </summary>
-	internal static unsafe void Deallocate(std.sn* self, std.sk* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.Book_list_allocator* self, std.Book_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 56u);
 	}
@@ -445,194 +445,194 @@ internal partial class Module1
 	/// Calls BuyNode with two zero arguments, the same call shape the constructors use to fill the head
 	/// field.
 	/// </summary>
-	internal static unsafe std.sk* BuyHeadNode(std.sm* self)
+	internal static unsafe std.Book_node* BuyHeadNode(std.Book_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.sk** PrevLink(std.sk* _Pnode)
+	internal static unsafe std.Book_node** PrevLink(std.Book_node* _Pnode)
 	{
-		return (std.sk**)((nint)_Pnode + 4);
+		return (std.Book_node**)((nint)_Pnode + 4);
 	}
 
 	/// <summary>
 	/// Destroys the Book stored at offset 8 before the node's 56 bytes are released; in the reverse
 	/// order the destructor would run on freed memory. The count of 1 and size 56 must match what
-	/// the node was allocated with through either Allocate for Book nodes.
+	/// the node was allocated with through Allocate on a Book_list_allocator or Book_node_allocator.
 	/// </summary>
-	internal static unsafe void FreeNode(std.ru* self, std.sk* _Pnode)
+	internal static unsafe void FreeNode(std.Book_node_freer* self, std.Book_node* _Pnode)
 	{
 		Destroy((Book*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 56u);
 	}
 
-	internal static unsafe std.wc* ConstructIterator(std.wc* self, std.sp* _Pnode, std.sq* _Plist)
+	internal static unsafe std.memory_iterator* ConstructIterator(std.memory_iterator* self, std.memory_node* _Pnode, std.memory_list_val* _Plist)
 	{
-		*(std.sp**)self = _Pnode;
+		*(std.memory_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.ss* self, std.sp* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.memory_list_allocator* self, std.memory_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 108u);
 	}
 
-	internal static unsafe std.sp* BuyHeadNode(std.sr* self)
+	internal static unsafe std.memory_node* BuyHeadNode(std.memory_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.sp** PrevLink(std.sp* _Pnode)
+	internal static unsafe std.memory_node** PrevLink(std.memory_node* _Pnode)
 	{
-		return (std.sp**)((nint)_Pnode + 4);
+		return (std.memory_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.rv* self, std.sp* _Pnode)
+	internal static unsafe void FreeNode(std.memory_node_freer* self, std.memory_node* _Pnode)
 	{
 		// Memory nodes are 108 bytes, so the element from offset 8 spans 100 bytes. Destroy must run
-		// before DeallocateBlock for the same reason as in FreeNode.
+		// before DeallocateBlock for the same reason as in Book's FreeNode.
 		Destroy((memory*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 108u);
 	}
 
-	internal static unsafe std.wd* ConstructIterator(std.wd* self, std.su* _Pnode, std.sv* _Plist)
+	internal static unsafe std.debug_iterator* ConstructIterator(std.debug_iterator* self, std.debug_node* _Pnode, std.debug_list_val* _Plist)
 	{
-		*(std.su**)self = _Pnode;
+		*(std.debug_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.sx* self, std.su* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.debug_list_allocator* self, std.debug_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 128u);
 	}
 
-	internal static unsafe std.su* BuyHeadNode(std.sw* self)
+	internal static unsafe std.debug_node* BuyHeadNode(std.debug_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.su** PrevLink(std.su* _Pnode)
+	internal static unsafe std.debug_node** PrevLink(std.debug_node* _Pnode)
 	{
-		return (std.su**)((nint)_Pnode + 4);
+		return (std.debug_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.rx* self, std.su* _Pnode)
+	internal static unsafe void FreeNode(std.debug_node_freer* self, std.debug_node* _Pnode)
 	{
 		Destroy((debug*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 128u);
 	}
 
-	internal static unsafe std.we* ConstructIterator(std.we* self, std.sz* _Pnode, std.ta* _Plist)
+	internal static unsafe std.compile_iterator* ConstructIterator(std.compile_iterator* self, std.compile_node* _Pnode, std.compile_list_val* _Plist)
 	{
-		*(std.sz**)self = _Pnode;
+		*(std.compile_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.tc* self, std.sz* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.compile_list_allocator* self, std.compile_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 80u);
 	}
 
-	internal static unsafe std.sz* BuyHeadNode(std.tb* self)
+	internal static unsafe std.compile_node* BuyHeadNode(std.compile_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.sz** PrevLink(std.sz* _Pnode)
+	internal static unsafe std.compile_node** PrevLink(std.compile_node* _Pnode)
 	{
-		return (std.sz**)((nint)_Pnode + 4);
+		return (std.compile_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.ry* self, std.sz* _Pnode)
+	internal static unsafe void FreeNode(std.compile_node_freer* self, std.compile_node* _Pnode)
 	{
 		Destroy((compile*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 80u);
 	}
 
-	internal static unsafe std.wf* ConstructIterator(std.wf* self, std.te* _Pnode, std.tf* _Plist)
+	internal static unsafe std.Processor_iterator* ConstructIterator(std.Processor_iterator* self, std.Processor_node* _Pnode, std.Processor_list_val* _Plist)
 	{
-		*(std.te**)self = _Pnode;
+		*(std.Processor_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.th* self, std.te* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.Processor_list_allocator* self, std.Processor_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 248u);
 	}
 
-	internal static unsafe std.te* BuyHeadNode(std.tg* self)
+	internal static unsafe std.Processor_node* BuyHeadNode(std.Processor_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.te** PrevLink(std.te* _Pnode)
+	internal static unsafe std.Processor_node** PrevLink(std.Processor_node* _Pnode)
 	{
-		return (std.te**)((nint)_Pnode + 4);
+		return (std.Processor_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.rz* self, std.te* _Pnode)
+	internal static unsafe void FreeNode(std.Processor_node_freer* self, std.Processor_node* _Pnode)
 	{
 		Destroy((Processor*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 248u);
 	}
 
-	internal static unsafe std.wg* ConstructIterator(std.wg* self, std.tj* _Pnode, std.tk* _Plist)
+	internal static unsafe std.atproperty_iterator* ConstructIterator(std.atproperty_iterator* self, std.atproperty_node* _Pnode, std.atproperty_list_val* _Plist)
 	{
-		*(std.tj**)self = _Pnode;
+		*(std.atproperty_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.tn* self, std.tj* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atproperty_list_allocator* self, std.atproperty_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 80u);
 	}
 
-	internal static unsafe std.tj* BuyHeadNode(std.tl* self)
+	internal static unsafe std.atproperty_node* BuyHeadNode(std.atproperty_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.tj** PrevLink(std.tj* _Pnode)
+	internal static unsafe std.atproperty_node** PrevLink(std.atproperty_node* _Pnode)
 	{
-		return (std.tj**)((nint)_Pnode + 4);
+		return (std.atproperty_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.sa* self, std.tj* _Pnode)
+	internal static unsafe void FreeNode(std.atproperty_node_freer* self, std.atproperty_node* _Pnode)
 	{
 		Destroy((atproperty*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 80u);
 	}
 
-	internal static unsafe std.wh* ConstructIterator(std.wh* self, std.tp* _Pnode, std.tq* _Plist)
+	internal static unsafe std.atprerequisite_iterator* ConstructIterator(std.atprerequisite_iterator* self, std.atprerequisite_node* _Pnode, std.atprerequisite_list_val* _Plist)
 	{
-		*(std.tp**)self = _Pnode;
+		*(std.atprerequisite_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.ts* self, std.tp* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atprerequisite_list_allocator* self, std.atprerequisite_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 200u);
 	}
 
-	internal static unsafe std.tp* BuyHeadNode(std.tr* self)
+	internal static unsafe std.atprerequisite_node* BuyHeadNode(std.atprerequisite_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.tp** PrevLink(std.tp* _Pnode)
+	internal static unsafe std.atprerequisite_node** PrevLink(std.atprerequisite_node* _Pnode)
 	{
-		return (std.tp**)((nint)_Pnode + 4);
+		return (std.atprerequisite_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.sb* self, std.tp* _Pnode)
+	internal static unsafe void FreeNode(std.atprerequisite_node_freer* self, std.atprerequisite_node* _Pnode)
 	{
 		Destroy((atprerequisite*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 200u);
 	}
 
-	internal static unsafe std.wi* ConstructIterator(std.wi* self, std.tu* _Pnode, std.tv* _Plist)
+	internal static unsafe std.atproject_iterator* ConstructIterator(std.atproject_iterator* self, std.atproject_node* _Pnode, std.atproject_list_val* _Plist)
 	{
-		*(std.tu**)self = _Pnode;
+		*(std.atproject_node**)self = _Pnode;
 		return self;
 	}
 
@@ -640,267 +640,267 @@ internal partial class Module1
 	/// Frees storage only; the atproject elements inside are not destroyed here, so FreeNode or an
 	/// equivalent must already have run for each constructed one.
 	/// </summary>
-	internal static unsafe void Deallocate(std.tx* self, std.tu* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atproject_list_allocator* self, std.atproject_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 64u);
 	}
 
-	internal static unsafe std.tu* BuyHeadNode(std.tw* self)
+	internal static unsafe std.atproject_node* BuyHeadNode(std.atproject_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.tu** PrevLink(std.tu* _Pnode)
+	internal static unsafe std.atproject_node** PrevLink(std.atproject_node* _Pnode)
 	{
-		return (std.tu**)((nint)_Pnode + 4);
+		return (std.atproject_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.sc* self, std.tu* _Pnode)
+	internal static unsafe void FreeNode(std.atproject_node_freer* self, std.atproject_node* _Pnode)
 	{
 		Destroy((atproject*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 64u);
 	}
 
-	internal static unsafe std.wj* ConstructIterator(std.wj* self, std.tz* _Pnode, std.ua* _Plist)
+	internal static unsafe std.attool_iterator* ConstructIterator(std.attool_iterator* self, std.attool_node* _Pnode, std.attool_list_val* _Plist)
 	{
-		*(std.tz**)self = _Pnode;
+		*(std.attool_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.uc* self, std.tz* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.attool_list_allocator* self, std.attool_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 56u);
 	}
 
-	internal static unsafe std.tz* BuyHeadNode(std.ub* self)
+	internal static unsafe std.attool_node* BuyHeadNode(std.attool_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.tz** PrevLink(std.tz* _Pnode)
+	internal static unsafe std.attool_node** PrevLink(std.attool_node* _Pnode)
 	{
-		return (std.tz**)((nint)_Pnode + 4);
+		return (std.attool_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.sd* self, std.tz* _Pnode)
+	internal static unsafe void FreeNode(std.attool_node_freer* self, std.attool_node* _Pnode)
 	{
 		Destroy((attool*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 56u);
 	}
 
-	internal static unsafe std.wk* ConstructIterator(std.wk* self, std.ue* _Pnode, std.uf* _Plist)
+	internal static unsafe std.atmemory_iterator* ConstructIterator(std.atmemory_iterator* self, std.atmemory_node* _Pnode, std.atmemory_list_val* _Plist)
 	{
-		*(std.ue**)self = _Pnode;
+		*(std.atmemory_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.uh* self, std.ue* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atmemory_list_allocator* self, std.atmemory_node* _Ptr, uint _Count)
 	{
 		// Memory description nodes are the largest here at 344 bytes, leaving 336 for the atmemory
 		// element.
 		DeallocateBlock(_Ptr, _Count, 344u);
 	}
 
-	internal static unsafe std.ue* BuyHeadNode(std.ug* self)
+	internal static unsafe std.atmemory_node* BuyHeadNode(std.atmemory_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.ue** PrevLink(std.ue* _Pnode)
+	internal static unsafe std.atmemory_node** PrevLink(std.atmemory_node* _Pnode)
 	{
-		return (std.ue**)((nint)_Pnode + 4);
+		return (std.atmemory_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.se* self, std.ue* _Pnode)
+	internal static unsafe void FreeNode(std.atmemory_node_freer* self, std.atmemory_node* _Pnode)
 	{
 		Destroy((atmemory*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 344u);
 	}
 
-	internal static unsafe std.wl* ConstructIterator(std.wl* self, std.uj* _Pnode, std.uk* _Plist)
+	internal static unsafe std.atinterface_iterator* ConstructIterator(std.atinterface_iterator* self, std.atinterface_node* _Pnode, std.atinterface_list_val* _Plist)
 	{
-		*(std.uj**)self = _Pnode;
+		*(std.atinterface_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.um* self, std.uj* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atinterface_list_allocator* self, std.atinterface_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 80u);
 	}
 
-	internal static unsafe std.uj* BuyHeadNode(std.ul* self)
+	internal static unsafe std.atinterface_node* BuyHeadNode(std.atinterface_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.uj** PrevLink(std.uj* _Pnode)
+	internal static unsafe std.atinterface_node** PrevLink(std.atinterface_node* _Pnode)
 	{
-		return (std.uj**)((nint)_Pnode + 4);
+		return (std.atinterface_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.sf* self, std.uj* _Pnode)
+	internal static unsafe void FreeNode(std.atinterface_node_freer* self, std.atinterface_node* _Pnode)
 	{
 		Destroy((atinterface*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 80u);
 	}
 
-	internal static unsafe std.wm* ConstructIterator(std.wm* self, std.uo* _Pnode, std.up* _Plist)
+	internal static unsafe std.atvariant_iterator* ConstructIterator(std.atvariant_iterator* self, std.atvariant_node* _Pnode, std.atvariant_list_val* _Plist)
 	{
-		*(std.uo**)self = _Pnode;
+		*(std.atvariant_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.ur* self, std.uo* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atvariant_list_allocator* self, std.atvariant_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 176u);
 	}
 
-	internal static unsafe std.uo* BuyHeadNode(std.uq* self)
+	internal static unsafe std.atvariant_node* BuyHeadNode(std.atvariant_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.uo** PrevLink(std.uo* _Pnode)
+	internal static unsafe std.atvariant_node** PrevLink(std.atvariant_node* _Pnode)
 	{
-		return (std.uo**)((nint)_Pnode + 4);
+		return (std.atvariant_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.sg* self, std.uo* _Pnode)
+	internal static unsafe void FreeNode(std.atvariant_node_freer* self, std.atvariant_node* _Pnode)
 	{
 		Destroy((atvariant*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 176u);
 	}
 
-	internal static unsafe std.wn* ConstructIterator(std.wn* self, std.ut* _Pnode, std.uu* _Plist)
+	internal static unsafe std.atatdf_iterator* ConstructIterator(std.atatdf_iterator* self, std.atatdf_node* _Pnode, std.atatdf_list_val* _Plist)
 	{
-		*(std.ut**)self = _Pnode;
+		*(std.atatdf_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.uw* self, std.ut* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atatdf_list_allocator* self, std.atatdf_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 56u);
 	}
 
-	internal static unsafe std.ut* BuyHeadNode(std.uv* self)
+	internal static unsafe std.atatdf_node* BuyHeadNode(std.atatdf_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.ut** PrevLink(std.ut* _Pnode)
+	internal static unsafe std.atatdf_node** PrevLink(std.atatdf_node* _Pnode)
 	{
-		return (std.ut**)((nint)_Pnode + 4);
+		return (std.atatdf_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.sh* self, std.ut* _Pnode)
+	internal static unsafe void FreeNode(std.atatdf_node_freer* self, std.atatdf_node* _Pnode)
 	{
 		Destroy((atatdf*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 56u);
 	}
 
-	internal static unsafe std.uz* PairListVal(std.vv* self)
+	internal static unsafe std.atComponentAttribute_list_val* PairListVal(std.atComponentAttribute_list_pair* self)
 	{
-		return (std.uz*)self;
+		return (std.atComponentAttribute_list_val*)self;
 	}
 
-	internal static unsafe std.pz* ConstructIterator(std.pz* self, std.uy* _Pnode, std.uz* _Plist)
+	internal static unsafe std.atComponentAttribute_iterator* ConstructIterator(std.atComponentAttribute_iterator* self, std.atComponentAttribute_node* _Pnode, std.atComponentAttribute_list_val* _Plist)
 	{
-		*(std.uy**)self = _Pnode;
+		*(std.atComponentAttribute_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.va* self, std.uy* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atComponentAttribute_list_allocator* self, std.atComponentAttribute_node* _Ptr, uint _Count)
 	{
 		// Component attribute nodes are 208 bytes, leaving 200 for the element after the 8 bytes
 		// of links.
 		DeallocateBlock(_Ptr, _Count, 208u);
 	}
 
-	internal unsafe static std.vx* AssignAllocator(std.vx* self, std.vx* right)
+	internal unsafe static std.atComponentAttribute_node_allocator* AssignAllocator(std.atComponentAttribute_node_allocator* self, std.atComponentAttribute_node_allocator* right)
 	{
 		return self;
 	}
 
-	internal static unsafe uint* Size(std.vb* self)
+	internal static unsafe uint* Size(std.atComponentAttribute_list* self)
 	{
 		return (uint*)((long)self + 4L);
 	}
 
-	internal static unsafe std.va* ListAllocator(std.vb* self)
+	internal static unsafe std.atComponentAttribute_list_allocator* ListAllocator(std.atComponentAttribute_list* self)
 	{
-		return (std.va*)self;
+		return (std.atComponentAttribute_list_allocator*)self;
 	}
 
-	internal static unsafe std.uy* BuyHeadNode(std.vb* self)
+	internal static unsafe std.atComponentAttribute_node* BuyHeadNode(std.atComponentAttribute_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.uy** PrevLink(std.uy* _Pnode)
+	internal static unsafe std.atComponentAttribute_node** PrevLink(std.atComponentAttribute_node* _Pnode)
 	{
-		return (std.uy**)((nint)_Pnode + 4);
+		return (std.atComponentAttribute_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.si* self, std.uy* _Pnode)
+	internal static unsafe void FreeNode(std.atComponentAttribute_node_freer* self, std.atComponentAttribute_node* _Pnode)
 	{
 		Destroy((atComponentAttribute*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 208u);
 	}
 
-	internal static unsafe std.ve* PairListVal(std.vy* self)
+	internal static unsafe std.attemplate_list_val* PairListVal(std.attemplate_list_pair* self)
 	{
-		return (std.ve*)self;
+		return (std.attemplate_list_val*)self;
 	}
 
-	internal static unsafe std.qa* ConstructIterator(std.qa* self, std.vd* _Pnode, std.ve* _Plist)
+	internal static unsafe std.attemplate_iterator* ConstructIterator(std.attemplate_iterator* self, std.attemplate_node* _Pnode, std.attemplate_list_val* _Plist)
 	{
-		*(std.vd**)self = _Pnode;
+		*(std.attemplate_node**)self = _Pnode;
 		return self;
 	}
 
-	internal static unsafe void Deallocate(std.vf* self, std.vd* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.attemplate_list_allocator* self, std.attemplate_node* _Ptr, uint _Count)
 	{
 		// Template nodes are the smallest here at 32 bytes, leaving 24 bytes for the element.
 		DeallocateBlock(_Ptr, _Count, 32u);
 	}
 
-	internal unsafe static std.wa* AssignAllocator(std.wa* self, std.wa* right)
+	internal unsafe static std.attemplate_node_allocator* AssignAllocator(std.attemplate_node_allocator* self, std.attemplate_node_allocator* right)
 	{
 		return self;
 	}
 
-	internal static unsafe uint* Size(std.vg* self)
+	internal static unsafe uint* Size(std.attemplate_list* self)
 	{
 		return (uint*)((long)self + 4L);
 	}
 
-	internal static unsafe std.vf* ListAllocator(std.vg* self)
+	internal static unsafe std.attemplate_list_allocator* ListAllocator(std.attemplate_list* self)
 	{
-		return (std.vf*)self;
+		return (std.attemplate_list_allocator*)self;
 	}
 
-	internal static unsafe std.vd* BuyHeadNode(std.vg* self)
+	internal static unsafe std.attemplate_node* BuyHeadNode(std.attemplate_list* self)
 	{
 		return BuyNode(self, 0u, 0u);
 	}
 
-	internal static unsafe std.vd** PrevLink(std.vd* _Pnode)
+	internal static unsafe std.attemplate_node** PrevLink(std.attemplate_node* _Pnode)
 	{
-		return (std.vd**)((nint)_Pnode + 4);
+		return (std.attemplate_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void FreeNode(std.sj* self, std.vd* _Pnode)
+	internal static unsafe void FreeNode(std.attemplate_node_freer* self, std.attemplate_node* _Pnode)
 	{
 		Destroy((attemplate*)((nint)_Pnode + 8));
 		DeallocateBlock(_Pnode, 1u, 32u);
 	}
 
-	internal static unsafe std.sk** NodePrevLink(std.sk* _Pnode)
+	internal static unsafe std.Book_node** NodePrevLink(std.Book_node* _Pnode)
 	{
-		return (std.sk**)((nint)_Pnode + 4);
+		return (std.Book_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wo* self, std.sk* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.Book_node_allocator* self, std.Book_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 56u);
 	}
@@ -909,227 +909,227 @@ internal partial class Module1
 	/// Uses the same offset-8 rule as Element. The result points into the node, so it becomes invalid
 	/// once FreeNode has released that node.
 	/// </summary>
-	internal static unsafe Book* NodeElement(std.sk* _Pnode)
+	internal static unsafe Book* NodeElement(std.Book_node* _Pnode)
 	{
 		return (Book*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.sp** NodePrevLink(std.sp* _Pnode)
+	internal static unsafe std.memory_node** NodePrevLink(std.memory_node* _Pnode)
 	{
-		return (std.sp**)((nint)_Pnode + 4);
+		return (std.memory_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wp* self, std.sp* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.memory_node_allocator* self, std.memory_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 108u);
 	}
 
-	internal static unsafe memory* NodeElement(std.sp* _Pnode)
+	internal static unsafe memory* NodeElement(std.memory_node* _Pnode)
 	{
 		return (memory*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.su** NodePrevLink(std.su* _Pnode)
+	internal static unsafe std.debug_node** NodePrevLink(std.debug_node* _Pnode)
 	{
-		return (std.su**)((nint)_Pnode + 4);
+		return (std.debug_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wq* self, std.su* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.debug_node_allocator* self, std.debug_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 128u);
 	}
 
-	internal static unsafe debug* NodeElement(std.su* _Pnode)
+	internal static unsafe debug* NodeElement(std.debug_node* _Pnode)
 	{
 		return (debug*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.sz** NodePrevLink(std.sz* _Pnode)
+	internal static unsafe std.compile_node** NodePrevLink(std.compile_node* _Pnode)
 	{
-		return (std.sz**)((nint)_Pnode + 4);
+		return (std.compile_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wr* self, std.sz* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.compile_node_allocator* self, std.compile_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 80u);
 	}
 
-	internal static unsafe compile* NodeElement(std.sz* _Pnode)
+	internal static unsafe compile* NodeElement(std.compile_node* _Pnode)
 	{
 		return (compile*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.te** NodePrevLink(std.te* _Pnode)
+	internal static unsafe std.Processor_node** NodePrevLink(std.Processor_node* _Pnode)
 	{
-		return (std.te**)((nint)_Pnode + 4);
+		return (std.Processor_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.ws* self, std.te* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.Processor_node_allocator* self, std.Processor_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 248u);
 	}
 
-	internal static unsafe Processor* NodeElement(std.te* _Pnode)
+	internal static unsafe Processor* NodeElement(std.Processor_node* _Pnode)
 	{
 		return (Processor*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.tj** NodePrevLink(std.tj* _Pnode)
+	internal static unsafe std.atproperty_node** NodePrevLink(std.atproperty_node* _Pnode)
 	{
-		return (std.tj**)((nint)_Pnode + 4);
+		return (std.atproperty_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wt* self, std.tj* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atproperty_node_allocator* self, std.atproperty_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 80u);
 	}
 
-	internal static unsafe atproperty* NodeElement(std.tj* _Pnode)
+	internal static unsafe atproperty* NodeElement(std.atproperty_node* _Pnode)
 	{
 		return (atproperty*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.tp** NodePrevLink(std.tp* _Pnode)
+	internal static unsafe std.atprerequisite_node** NodePrevLink(std.atprerequisite_node* _Pnode)
 	{
-		return (std.tp**)((nint)_Pnode + 4);
+		return (std.atprerequisite_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wu* self, std.tp* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atprerequisite_node_allocator* self, std.atprerequisite_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 200u);
 	}
 
-	internal static unsafe atprerequisite* NodeElement(std.tp* _Pnode)
+	internal static unsafe atprerequisite* NodeElement(std.atprerequisite_node* _Pnode)
 	{
 		return (atprerequisite*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.tu** NodePrevLink(std.tu* _Pnode)
+	internal static unsafe std.atproject_node** NodePrevLink(std.atproject_node* _Pnode)
 	{
-		return (std.tu**)((nint)_Pnode + 4);
+		return (std.atproject_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wv* self, std.tu* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atproject_node_allocator* self, std.atproject_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 64u);
 	}
 
-	internal static unsafe atproject* NodeElement(std.tu* _Pnode)
+	internal static unsafe atproject* NodeElement(std.atproject_node* _Pnode)
 	{
 		return (atproject*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.tz** NodePrevLink(std.tz* _Pnode)
+	internal static unsafe std.attool_node** NodePrevLink(std.attool_node* _Pnode)
 	{
-		return (std.tz**)((nint)_Pnode + 4);
+		return (std.attool_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.ww* self, std.tz* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.attool_node_allocator* self, std.attool_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 56u);
 	}
 
-	internal static unsafe attool* NodeElement(std.tz* _Pnode)
+	internal static unsafe attool* NodeElement(std.attool_node* _Pnode)
 	{
 		return (attool*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.ue** NodePrevLink(std.ue* _Pnode)
+	internal static unsafe std.atmemory_node** NodePrevLink(std.atmemory_node* _Pnode)
 	{
-		return (std.ue**)((nint)_Pnode + 4);
+		return (std.atmemory_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wx* self, std.ue* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atmemory_node_allocator* self, std.atmemory_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 344u);
 	}
 
-	internal static unsafe atmemory* NodeElement(std.ue* _Pnode)
+	internal static unsafe atmemory* NodeElement(std.atmemory_node* _Pnode)
 	{
 		return (atmemory*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.uj** NodePrevLink(std.uj* _Pnode)
+	internal static unsafe std.atinterface_node** NodePrevLink(std.atinterface_node* _Pnode)
 	{
-		return (std.uj**)((nint)_Pnode + 4);
+		return (std.atinterface_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wy* self, std.uj* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atinterface_node_allocator* self, std.atinterface_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 80u);
 	}
 
-	internal static unsafe atinterface* NodeElement(std.uj* _Pnode)
+	internal static unsafe atinterface* NodeElement(std.atinterface_node* _Pnode)
 	{
 		return (atinterface*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.uo** NodePrevLink(std.uo* _Pnode)
+	internal static unsafe std.atvariant_node** NodePrevLink(std.atvariant_node* _Pnode)
 	{
-		return (std.uo**)((nint)_Pnode + 4);
+		return (std.atvariant_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wz* self, std.uo* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atvariant_node_allocator* self, std.atvariant_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 176u);
 	}
 
-	internal static unsafe atvariant* NodeElement(std.uo* _Pnode)
+	internal static unsafe atvariant* NodeElement(std.atvariant_node* _Pnode)
 	{
 		return (atvariant*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.ut** NodePrevLink(std.ut* _Pnode)
+	internal static unsafe std.atatdf_node** NodePrevLink(std.atatdf_node* _Pnode)
 	{
-		return (std.ut**)((nint)_Pnode + 4);
+		return (std.atatdf_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.xa* self, std.ut* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atatdf_node_allocator* self, std.atatdf_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 56u);
 	}
 
-	internal static unsafe atatdf* NodeElement(std.ut* _Pnode)
+	internal static unsafe atatdf* NodeElement(std.atatdf_node* _Pnode)
 	{
 		return (atatdf*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.va* PairListAllocator(std.vv* self)
+	internal static unsafe std.atComponentAttribute_list_allocator* PairListAllocator(std.atComponentAttribute_list_pair* self)
 	{
-		return (std.va*)self;
+		return (std.atComponentAttribute_list_allocator*)self;
 	}
 
-	internal static unsafe std.uy** NodePrevLink(std.uy* _Pnode)
+	internal static unsafe std.atComponentAttribute_node** NodePrevLink(std.atComponentAttribute_node* _Pnode)
 	{
-		return (std.uy**)((nint)_Pnode + 4);
+		return (std.atComponentAttribute_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.vx* self, std.uy* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.atComponentAttribute_node_allocator* self, std.atComponentAttribute_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 208u);
 	}
 
-	internal static unsafe atComponentAttribute* NodeElement(std.uy* _Pnode)
+	internal static unsafe atComponentAttribute* NodeElement(std.atComponentAttribute_node* _Pnode)
 	{
 		return (atComponentAttribute*)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.vf* PairListAllocator(std.vy* self)
+	internal static unsafe std.attemplate_list_allocator* PairListAllocator(std.attemplate_list_pair* self)
 	{
-		return (std.vf*)self;
+		return (std.attemplate_list_allocator*)self;
 	}
 
-	internal static unsafe std.vd** NodePrevLink(std.vd* _Pnode)
+	internal static unsafe std.attemplate_node** NodePrevLink(std.attemplate_node* _Pnode)
 	{
-		return (std.vd**)((nint)_Pnode + 4);
+		return (std.attemplate_node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe void Deallocate(std.wa* self, std.vd* _Ptr, uint _Count)
+	internal static unsafe void Deallocate(std.attemplate_node_allocator* self, std.attemplate_node* _Ptr, uint _Count)
 	{
 		DeallocateBlock(_Ptr, _Count, 32u);
 	}
 
-	internal static unsafe attemplate* NodeElement(std.vd* _Pnode)
+	internal static unsafe attemplate* NodeElement(std.attemplate_node* _Pnode)
 	{
 		return (attemplate*)((nint)_Pnode + 8);
 	}
@@ -1138,102 +1138,102 @@ internal partial class Module1
 	/// Asks AllocateBlock for _Count nodes of 56 bytes each. The size must equal the one later passed
 	/// to DeallocateBlock for the same block, or allocation and release disagree on its extent.
 	/// </summary>
-	internal static unsafe std.sk* Allocate(std.sn* self, uint _Count)
+	internal static unsafe std.Book_node* Allocate(std.Book_list_allocator* self, uint _Count)
 	{
-		return (std.sk*)AllocateBlock(_Count, 56u, true);
+		return (std.Book_node*)AllocateBlock(_Count, 56u, true);
 	}
 
-	internal static unsafe std.sp* Allocate(std.ss* self, uint _Count)
+	internal static unsafe std.memory_node* Allocate(std.memory_list_allocator* self, uint _Count)
 	{
-		return (std.sp*)AllocateBlock(_Count, 108u, true);
+		return (std.memory_node*)AllocateBlock(_Count, 108u, true);
 	}
 
-	internal static unsafe std.su* Allocate(std.sx* self, uint _Count)
+	internal static unsafe std.debug_node* Allocate(std.debug_list_allocator* self, uint _Count)
 	{
-		return (std.su*)AllocateBlock(_Count, 128u, true);
+		return (std.debug_node*)AllocateBlock(_Count, 128u, true);
 	}
 
-	internal static unsafe std.sz* Allocate(std.tc* self, uint _Count)
+	internal static unsafe std.compile_node* Allocate(std.compile_list_allocator* self, uint _Count)
 	{
-		return (std.sz*)AllocateBlock(_Count, 80u, true);
+		return (std.compile_node*)AllocateBlock(_Count, 80u, true);
 	}
 
-	internal static unsafe std.te* Allocate(std.th* self, uint _Count)
+	internal static unsafe std.Processor_node* Allocate(std.Processor_list_allocator* self, uint _Count)
 	{
-		return (std.te*)AllocateBlock(_Count, 248u, true);
+		return (std.Processor_node*)AllocateBlock(_Count, 248u, true);
 	}
 
-	internal static unsafe std.tj* Allocate(std.tn* self, uint _Count)
+	internal static unsafe std.atproperty_node* Allocate(std.atproperty_list_allocator* self, uint _Count)
 	{
-		return (std.tj*)AllocateBlock(_Count, 80u, true);
+		return (std.atproperty_node*)AllocateBlock(_Count, 80u, true);
 	}
 
-	internal static unsafe std.tp* Allocate(std.ts* self, uint _Count)
+	internal static unsafe std.atprerequisite_node* Allocate(std.atprerequisite_list_allocator* self, uint _Count)
 	{
-		return (std.tp*)AllocateBlock(_Count, 200u, true);
+		return (std.atprerequisite_node*)AllocateBlock(_Count, 200u, true);
 	}
 
-	internal static unsafe std.tu* Allocate(std.tx* self, uint _Count)
+	internal static unsafe std.atproject_node* Allocate(std.atproject_list_allocator* self, uint _Count)
 	{
-		return (std.tu*)AllocateBlock(_Count, 64u, true);
+		return (std.atproject_node*)AllocateBlock(_Count, 64u, true);
 	}
 
-	internal static unsafe std.tz* Allocate(std.uc* self, uint _Count)
+	internal static unsafe std.attool_node* Allocate(std.attool_list_allocator* self, uint _Count)
 	{
-		return (std.tz*)AllocateBlock(_Count, 56u, true);
+		return (std.attool_node*)AllocateBlock(_Count, 56u, true);
 	}
 
-	internal static unsafe std.ue* Allocate(std.uh* self, uint _Count)
+	internal static unsafe std.atmemory_node* Allocate(std.atmemory_list_allocator* self, uint _Count)
 	{
-		return (std.ue*)AllocateBlock(_Count, 344u, true);
+		return (std.atmemory_node*)AllocateBlock(_Count, 344u, true);
 	}
 
-	internal static unsafe std.uj* Allocate(std.um* self, uint _Count)
+	internal static unsafe std.atinterface_node* Allocate(std.atinterface_list_allocator* self, uint _Count)
 	{
-		return (std.uj*)AllocateBlock(_Count, 80u, true);
+		return (std.atinterface_node*)AllocateBlock(_Count, 80u, true);
 	}
 
-	internal static unsafe std.uo* Allocate(std.ur* self, uint _Count)
+	internal static unsafe std.atvariant_node* Allocate(std.atvariant_list_allocator* self, uint _Count)
 	{
-		return (std.uo*)AllocateBlock(_Count, 176u, true);
+		return (std.atvariant_node*)AllocateBlock(_Count, 176u, true);
 	}
 
-	internal static unsafe std.ut* Allocate(std.uw* self, uint _Count)
+	internal static unsafe std.atatdf_node* Allocate(std.atatdf_list_allocator* self, uint _Count)
 	{
-		return (std.ut*)AllocateBlock(_Count, 56u, true);
+		return (std.atatdf_node*)AllocateBlock(_Count, 56u, true);
 	}
 
-	internal static unsafe std.uy* Allocate(std.va* self, uint _Count)
+	internal static unsafe std.atComponentAttribute_node* Allocate(std.atComponentAttribute_list_allocator* self, uint _Count)
 	{
-		return (std.uy*)AllocateBlock(_Count, 208u, true);
+		return (std.atComponentAttribute_node*)AllocateBlock(_Count, 208u, true);
 	}
 
-	internal static unsafe std.vd* Allocate(std.vf* self, uint _Count)
+	internal static unsafe std.attemplate_node* Allocate(std.attemplate_list_allocator* self, uint _Count)
 	{
-		return (std.vd*)AllocateBlock(_Count, 32u, true);
+		return (std.attemplate_node*)AllocateBlock(_Count, 32u, true);
 	}
 
 	/// <summary>
-	/// Uses the same 56-byte size as the other Allocate for Book nodes; a block from here must be
-	/// released with a 56-byte DeallocateBlock call, as the Deallocate on the same allocator does.
+	/// Uses the same 56-byte size as Allocate on a Book_list_allocator; a block from here must be
+	/// released with a 56-byte DeallocateBlock call, as Deallocate on a Book_node_allocator does.
 	/// </summary>
-	internal static unsafe std.sk* Allocate(std.wo* self, uint _Count)
+	internal static unsafe std.Book_node* Allocate(std.Book_node_allocator* self, uint _Count)
 	{
-		return (std.sk*)AllocateBlock(_Count, 56u, true);
+		return (std.Book_node*)AllocateBlock(_Count, 56u, true);
 	}
 
-	internal static unsafe std.sp* Allocate(std.wp* self, uint _Count)
+	internal static unsafe std.memory_node* Allocate(std.memory_node_allocator* self, uint _Count)
 	{
-		return (std.sp*)AllocateBlock(_Count, 108u, true);
+		return (std.memory_node*)AllocateBlock(_Count, 108u, true);
 	}
 
-	internal static unsafe std.su* Allocate(std.wq* self, uint _Count)
+	internal static unsafe std.debug_node* Allocate(std.debug_node_allocator* self, uint _Count)
 	{
-		return (std.su*)AllocateBlock(_Count, 128u, true);
+		return (std.debug_node*)AllocateBlock(_Count, 128u, true);
 	}
 
-	internal static unsafe std.sz* Allocate(std.wr* self, uint _Count)
+	internal static unsafe std.compile_node* Allocate(std.compile_node_allocator* self, uint _Count)
 	{
-		return (std.sz*)AllocateBlock(_Count, 80u, true);
+		return (std.compile_node*)AllocateBlock(_Count, 80u, true);
 	}
 }

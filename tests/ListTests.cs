@@ -13,68 +13,68 @@ public unsafe class ListTests
 	[Fact]
 	public void NewListOfEachFirstFamilyTypeIsEmptyAroundItsHead()
 	{
-		std.tw tw; var tu = *(std.tu**)Module1.ConstructList(&tw, null);
-		AssertEmpty(tu, *Module1.NextLink(tu), *Module1.PrevLink(tu), *Module1.Size(&tw));
-		Module1.FreeNodeStorage(&tw, tu);
-		std.ub ub; var tz = *(std.tz**)Module1.ConstructList(&ub, null);
-		AssertEmpty(tz, *Module1.NextLink(tz), *Module1.PrevLink(tz), *Module1.Size(&ub));
-		Module1.FreeNodeStorage(&ub, tz);
-		std.ug ug; var ue = *(std.ue**)Module1.ConstructList(&ug, null);
-		AssertEmpty(ue, *Module1.NextLink(ue), *Module1.PrevLink(ue), *Module1.Size(&ug));
-		Module1.FreeNodeStorage(&ug, ue);
-		std.ul ul; var uj = *(std.uj**)Module1.ConstructList(&ul, null);
-		AssertEmpty(uj, *Module1.NextLink(uj), *Module1.PrevLink(uj), *Module1.Size(&ul));
-		Module1.FreeNodeStorage(&ul, uj);
-		std.uq uq; var uo = *(std.uo**)Module1.ConstructList(&uq, null);
-		AssertEmpty(uo, *Module1.NextLink(uo), *Module1.PrevLink(uo), *Module1.Size(&uq));
-		Module1.FreeNodeStorage(&uq, uo);
-		std.uv uv; var ut = *(std.ut**)Module1.ConstructList(&uv, null);
-		AssertEmpty(ut, *Module1.NextLink(ut), *Module1.PrevLink(ut), *Module1.Size(&uv));
-		Module1.FreeNodeStorage(&uv, ut);
-		std.vb vb; var uy = *(std.uy**)Module1.ConstructList(&vb, null);
-		AssertEmpty(uy, *Module1.NextLink(uy), *Module1.PrevLink(uy), *Module1.Size(&vb));
-		Module1.FreeNodeStorage(&vb, uy);
-		std.vg vg; var vd = *(std.vd**)Module1.ConstructList(&vg, null);
-		AssertEmpty(vd, *Module1.NextLink(vd), *Module1.PrevLink(vd), *Module1.Size(&vg));
-		Module1.FreeNodeStorage(&vg, vd);
+		std.atproject_list atprojectList; var atprojectHead = *(std.atproject_node**)Module1.ConstructList(&atprojectList, null);
+		AssertEmpty(atprojectHead, *Module1.NextLink(atprojectHead), *Module1.PrevLink(atprojectHead), *Module1.Size(&atprojectList));
+		Module1.FreeNodeStorage(&atprojectList, atprojectHead);
+		std.attool_list attoolList; var attoolHead = *(std.attool_node**)Module1.ConstructList(&attoolList, null);
+		AssertEmpty(attoolHead, *Module1.NextLink(attoolHead), *Module1.PrevLink(attoolHead), *Module1.Size(&attoolList));
+		Module1.FreeNodeStorage(&attoolList, attoolHead);
+		std.atmemory_list atmemoryList; var atmemoryHead = *(std.atmemory_node**)Module1.ConstructList(&atmemoryList, null);
+		AssertEmpty(atmemoryHead, *Module1.NextLink(atmemoryHead), *Module1.PrevLink(atmemoryHead), *Module1.Size(&atmemoryList));
+		Module1.FreeNodeStorage(&atmemoryList, atmemoryHead);
+		std.atinterface_list atinterfaceList; var atinterfaceHead = *(std.atinterface_node**)Module1.ConstructList(&atinterfaceList, null);
+		AssertEmpty(atinterfaceHead, *Module1.NextLink(atinterfaceHead), *Module1.PrevLink(atinterfaceHead), *Module1.Size(&atinterfaceList));
+		Module1.FreeNodeStorage(&atinterfaceList, atinterfaceHead);
+		std.atvariant_list atvariantList; var atvariantHead = *(std.atvariant_node**)Module1.ConstructList(&atvariantList, null);
+		AssertEmpty(atvariantHead, *Module1.NextLink(atvariantHead), *Module1.PrevLink(atvariantHead), *Module1.Size(&atvariantList));
+		Module1.FreeNodeStorage(&atvariantList, atvariantHead);
+		std.atatdf_list atatdfList; var atatdfHead = *(std.atatdf_node**)Module1.ConstructList(&atatdfList, null);
+		AssertEmpty(atatdfHead, *Module1.NextLink(atatdfHead), *Module1.PrevLink(atatdfHead), *Module1.Size(&atatdfList));
+		Module1.FreeNodeStorage(&atatdfList, atatdfHead);
+		std.atComponentAttribute_list atComponentAttributeList; var atComponentAttributeHead = *(std.atComponentAttribute_node**)Module1.ConstructList(&atComponentAttributeList, null);
+		AssertEmpty(atComponentAttributeHead, *Module1.NextLink(atComponentAttributeHead), *Module1.PrevLink(atComponentAttributeHead), *Module1.Size(&atComponentAttributeList));
+		Module1.FreeNodeStorage(&atComponentAttributeList, atComponentAttributeHead);
+		std.attemplate_list attemplateList; var attemplateHead = *(std.attemplate_node**)Module1.ConstructList(&attemplateList, null);
+		AssertEmpty(attemplateHead, *Module1.NextLink(attemplateHead), *Module1.PrevLink(attemplateHead), *Module1.Size(&attemplateList));
+		Module1.FreeNodeStorage(&attemplateList, attemplateHead);
 	}
 
 	[Fact]
 	public void HeadNodeOfEachSecondFamilyTypeLinksToItself()
 	{
-		std.sm sm; var sk = Module1.BuyHeadNode(&sm);
-		AssertEmpty(sk, *(std.sk**)sk, *Module1.PrevLink(sk), 0u);
-		Module1.Deallocate((std.sn*)&sm, sk, 1u);
-		std.sr sr; var sp = Module1.BuyHeadNode(&sr);
-		AssertEmpty(sp, *(std.sp**)sp, *Module1.PrevLink(sp), 0u);
-		Module1.Deallocate((std.ss*)&sr, sp, 1u);
-		std.sw sw; var su = Module1.BuyHeadNode(&sw);
-		AssertEmpty(su, *(std.su**)su, *Module1.PrevLink(su), 0u);
-		Module1.Deallocate((std.sx*)&sw, su, 1u);
-		std.tb tb; var sz = Module1.BuyHeadNode(&tb);
-		AssertEmpty(sz, *(std.sz**)sz, *Module1.PrevLink(sz), 0u);
-		Module1.Deallocate((std.tc*)&tb, sz, 1u);
-		std.tg tg; var te = Module1.BuyHeadNode(&tg);
-		AssertEmpty(te, *(std.te**)te, *Module1.PrevLink(te), 0u);
-		Module1.Deallocate((std.th*)&tg, te, 1u);
-		std.tl tl; var tj = Module1.BuyHeadNode(&tl);
-		AssertEmpty(tj, *(std.tj**)tj, *Module1.PrevLink(tj), 0u);
-		Module1.Deallocate((std.tn*)&tl, tj, 1u);
-		std.tr tr; var tp = Module1.BuyHeadNode(&tr);
-		AssertEmpty(tp, *(std.tp**)tp, *Module1.PrevLink(tp), 0u);
-		Module1.Deallocate((std.ts*)&tr, tp, 1u);
+		std.Book_list bookList; var bookHead = Module1.BuyHeadNode(&bookList);
+		AssertEmpty(bookHead, *(std.Book_node**)bookHead, *Module1.PrevLink(bookHead), 0u);
+		Module1.Deallocate((std.Book_list_allocator*)&bookList, bookHead, 1u);
+		std.memory_list memoryList; var memoryHead = Module1.BuyHeadNode(&memoryList);
+		AssertEmpty(memoryHead, *(std.memory_node**)memoryHead, *Module1.PrevLink(memoryHead), 0u);
+		Module1.Deallocate((std.memory_list_allocator*)&memoryList, memoryHead, 1u);
+		std.debug_list debugList; var debugHead = Module1.BuyHeadNode(&debugList);
+		AssertEmpty(debugHead, *(std.debug_node**)debugHead, *Module1.PrevLink(debugHead), 0u);
+		Module1.Deallocate((std.debug_list_allocator*)&debugList, debugHead, 1u);
+		std.compile_list compileList; var compileHead = Module1.BuyHeadNode(&compileList);
+		AssertEmpty(compileHead, *(std.compile_node**)compileHead, *Module1.PrevLink(compileHead), 0u);
+		Module1.Deallocate((std.compile_list_allocator*)&compileList, compileHead, 1u);
+		std.Processor_list processorList; var processorHead = Module1.BuyHeadNode(&processorList);
+		AssertEmpty(processorHead, *(std.Processor_node**)processorHead, *Module1.PrevLink(processorHead), 0u);
+		Module1.Deallocate((std.Processor_list_allocator*)&processorList, processorHead, 1u);
+		std.atproperty_list atpropertyList; var atpropertyHead = Module1.BuyHeadNode(&atpropertyList);
+		AssertEmpty(atpropertyHead, *(std.atproperty_node**)atpropertyHead, *Module1.PrevLink(atpropertyHead), 0u);
+		Module1.Deallocate((std.atproperty_list_allocator*)&atpropertyList, atpropertyHead, 1u);
+		std.atprerequisite_list atprerequisiteList; var atprerequisiteHead = Module1.BuyHeadNode(&atprerequisiteList);
+		AssertEmpty(atprerequisiteHead, *(std.atprerequisite_node**)atprerequisiteHead, *Module1.PrevLink(atprerequisiteHead), 0u);
+		Module1.Deallocate((std.atprerequisite_list_allocator*)&atprerequisiteList, atprerequisiteHead, 1u);
 	}
 
 	[Fact]
 	public void NodesLinkedBeforeTheHeadAreCountedAndWalkedInOrder()
 	{
-		std.tw list;
+		std.atproject_list list;
 		Module1.ConstructList(&list, null);
-		var head = *(std.tu**)&list;
+		var head = *(std.atproject_node**)&list;
 		var nodes = new IntPtr[3];
 		for (int i = 0; i < nodes.Length; i++)
 		{
-			var node = Module1.Allocate((std.tx*)&list, 1u);
+			var node = Module1.Allocate((std.atproject_list_allocator*)&list, 1u);
 			var last = *Module1.PrevLink(head);
 			*Module1.NextLink(node) = head;
 			*Module1.PrevLink(node) = last;
@@ -85,19 +85,19 @@ public unsafe class ListTests
 		}
 		Assert.Equal(3u, *Module1.Size(&list));
 
-		std.wi it;
+		std.atproject_iterator it;
 		Module1.ConstructIterator(&it, *Module1.NextLink(head), null);
 		foreach (var expected in nodes)
 		{
-			var node = *(std.tu**)&it;
+			var node = *(std.atproject_node**)&it;
 			Assert.Equal(expected, (IntPtr)node);
 			Assert.Equal((IntPtr)node + 8, (IntPtr)Module1.Element(node));
 			Module1.ConstructIterator(&it, *Module1.NextLink(node), null);
 		}
-		Assert.True(*(std.tu**)&it == head, "the walk comes back to the head");
+		Assert.True(*(std.atproject_node**)&it == head, "the walk comes back to the head");
 
 		foreach (var node in nodes)
-			Module1.FreeNode(null, (std.tu*)node);
+			Module1.FreeNode(null, (std.atproject_node*)node);
 		Module1.FreeNodeStorage(&list, head);
 	}
 
