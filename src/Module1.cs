@@ -816,7 +816,7 @@ internal partial class Module1
 		DeallocateBlock(_Ptr, _Count, 208u);
 	}
 
-	internal unsafe static std.atComponentAttribute_node_allocator* AssignAllocator(std.atComponentAttribute_node_allocator* self, std.atComponentAttribute_node_allocator* right)
+	internal static unsafe std.atComponentAttribute_node_allocator* AssignAllocator(std.atComponentAttribute_node_allocator* self, std.atComponentAttribute_node_allocator* _Right)
 	{
 		return self;
 	}
@@ -864,7 +864,7 @@ internal partial class Module1
 		DeallocateBlock(_Ptr, _Count, 32u);
 	}
 
-	internal unsafe static std.attemplate_node_allocator* AssignAllocator(std.attemplate_node_allocator* self, std.attemplate_node_allocator* right)
+	internal static unsafe std.attemplate_node_allocator* AssignAllocator(std.attemplate_node_allocator* self, std.attemplate_node_allocator* _Right)
 	{
 		return self;
 	}
